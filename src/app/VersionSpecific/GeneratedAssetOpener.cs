@@ -6,9 +6,9 @@ namespace SyntaxTree.VisualStudio.Unity
 	public static class GeneratedAssetOpener
 	{
 		[OnOpenAssetAttribute]
-		public static bool OpenScript(int a, int b)
+		public static bool OpenScript(int instanceID, int line)
 		{
-			return ScriptAssetOpener.OpenFile(a, b);
+			return ScriptAssetOpener.OpenFile(instanceID, line);
 		}
 	}
 }
