@@ -5,7 +5,7 @@ namespace SyntaxTree.VisualStudio.Unity
 
 	public static class GeneratedAssetOpener
 	{
-		[OnOpenAssetAttribute]
+		[OnOpenAsset]
 		public static bool OpenScript(int instanceID, int line)
 		{
 			return ScriptAssetOpener.OpenFile(instanceID, line);
